@@ -514,3 +514,46 @@ namespace D3DALib
         void AboutBox();
     }
 }
+
+namespace D3DALib
+{
+    /// <summary>
+    /// Coclass interface of the control: <c>new D3DA()</c> creates a D3DAClass. It carries the GUID
+    /// of the default interface and adds no members of its own.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("FAF4AC0A-B7CB-48C5-AFC7-C87B5D8702F2")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(D3DAClass))]
+    public interface D3DA : _DD3DA, _DD3DAEvents_Event
+    {
+    }
+}
+
+namespace D3DALib
+{
+    /// <summary>
+    /// Outgoing event dispinterface of the control. Its GUID is the IID that the event provider
+    /// looks up; it declares no events.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("232D35CB-DC78-45C8-B46A-78FEF1EFE68F")]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface _DD3DAEvents
+    {
+    }
+}
+
+namespace D3DALib
+{
+    /// <summary>
+    /// .NET event interface of the control, joined to its event dispinterface and to the provider
+    /// that connects the two.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_DD3DAEvents), typeof(_DD3DAEvents_EventProvider))]
+    public interface _DD3DAEvents_Event
+    {
+    }
+}
