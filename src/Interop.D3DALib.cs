@@ -68,10 +68,20 @@ namespace D3DALib
         }
         
         /// <summary>
-        /// Only suppresses finalization. The connection point and sink list are left as they are.
+        /// Unadvises every sink that was advised, releases the connection point and suppresses
+        /// finalization.
         /// </summary>
         public void Dispose()
         {
+            if (this.m_ConnectionPoint != null)
+            {
+                foreach (_DD3DAEvents_SinkHelper sink in this.m_aEventSinkHelpers)
+                {
+                    this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                }
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                this.m_ConnectionPoint = null;
+            }
             System.GC.SuppressFinalize(this);
         }
     }
