@@ -52,7 +52,7 @@ namespace D3DALib
             // as CONNECT_E_NOCONNECTION, surfaces as a COMException here and the field below stays
             // unset.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             // Collects the sink helpers so each subscription's cookie can be found again later.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
