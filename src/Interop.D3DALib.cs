@@ -45,13 +45,13 @@ namespace D3DALib
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            // The IID must match the GUID of the control's event dispinterface. A different value
+            // The IID is the GUID of the control's event dispinterface. A different value
             // makes FindConnectionPoint fail instead of returning a wrong connection point.
-            System.Guid tmp = new System.Guid("232D35CB-DC78-45C8-B46A-78FEF1EFE68F");
+            System.Guid eventInterfaceId = typeof(_DD3DAEvents).GUID;
             // The ComTypes declaration does not preserve the signature, so a failing HRESULT, such
             // as CONNECT_E_NOCONNECTION, surfaces as a COMException here and the field below stays
             // unset.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out pCP);
             this.m_ConnectionPoint = pCP;
             // Collects the sink helpers so each subscription's cookie can be found again later.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
